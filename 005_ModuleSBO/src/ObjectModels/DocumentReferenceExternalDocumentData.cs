@@ -1,0 +1,68 @@
+using Core.Enums;
+using Core.Security;
+using Module.SBO.Interfaces;
+using System.Globalization;
+using System.Text.RegularExpressions;
+
+namespace Module.SBO.ObjectModels
+{
+  public class DocumentReferenceExternalDocumentData : IDocumentReferenceExternalDocumentData
+  {
+    public int ObjectType { get; set; }
+    public int DocEntry { get; set; }
+    public int LineNum { get; set; }
+    public required Gateway Gateway { get; set; }
+    public required string Comments { get; set; }
+    public required int InternalReference { get; set; } = 0;
+    public required int Sid { get; set; } = 0;
+    /// <summary>
+    /// Builds the tagged remark that Load reads back. R is padded to at least three digits (7 gives
+    /// "007") and G is the numeric gateway value padded to four. D keeps only whole seconds, so
+    /// sub-second precision is lost when the text is parsed again.
+    /// </summary>
+    public string Remarks() => $"{Gateway.ToString()}: {Comments} [R:{InternalReference:000}|G:{(int)Gateway:0000}|D:{DateRemark:yyyyMMddHHmmss}|H:{Hash}]";
+    public DateTime DateRemark { get; private set; } = DateTime.Now;
+    public string Hash { get; private set; } = "0000000000000000000000000000000";
+    /// <summary>
+    /// Only when the file exists does DateRemark take the file's local creation time; otherwise it
+    /// keeps its earlier value.
+    /// </summary>
+    public void AddFile(string file) { 
+      if (File.Exists(file))
+      {
+        var _FileInfo = new FileInfo(file);
+        DateRemark = _FileInfo.CreationTime;
+        Hash = Core.Security.Hash.Md5(new FileInfo(file));
+      }
+      else
+        Hash = Core.Security.Hash.Md5(new FileInfo(file));
+    }
+    public void Load(string input)
+    {
+      // Lazy groups let the comment contain ": ". The pattern is anchored at both ends, so
+      // trailing text fails the match.
+      string pattern = @"^(.*?): (.*?) \[R:(\d+)\|G:(\d+)\|D:(\d+)\|H:(.*?)\]$";
+      var _match = Regex.Match(input, pattern);
+
+      if (!_match.Success)
+      {
+        throw new ArgumentException("Input string format inválido.");
+      }
+
+      string _gateway = _match.Groups[1].Value;
+      string _comments = _match.Groups[2].Value;
+      string _internalReference = _match.Groups[3].Value;
+      string _sid = _match.Groups[4].Value;
+      string _dateRemark = _match.Groups[5].Value;
+      string _hash = _match.Groups[6].Value;
+
+      // The gateway is taken from the leading name, not from G. An unknown name throws.
+      Gateway = (Gateway)Enum.Parse(typeof(Gateway), _gateway);
+      Comments = _comments;
+      InternalReference = int.Parse(_internalReference);
+      Sid = int.Parse(_sid);
+      DateRemark = DateTime.ParseExact(_dateRemark, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
+      Hash = _hash;
+    }
+  }
+}

@@ -1,0 +1,47 @@
+using System.Net.Http;
+using System.Text;
+
+using Core.DB.Enums;
+using Core.DB.Interfaces;
+using Core.SBO.Interfaces;
+
+using Module.SBO.Interfaces;
+
+namespace Module.SBO.SL.v10 {
+    public class Connection : ISlConnection {
+        private readonly string _loginUrl;
+        private readonly string _loginData;
+
+        public HttpClient SL { get; private set; } = null!;
+        public IRecordSet RS { get; private set; } = null!;
+
+        public Connection(ILoginDetails login, IRecordSet rs) {
+            RS = rs;
+            // The login address is the service layer's Login endpoint on the configured server,
+            // always over HTTPS.
+            _loginUrl = $"https://{login.Server}/b1s/v2/Login";
+            // Credentials are inserted into the JSON text as they are, without escaping.
+            _loginData = $$"""
+            {
+                "CompanyDB": "{{login.CompanyDb}}",
+                "UserName": "{{login.UserName}}",
+                "Password": "{{login.Password}}"
+             }
+            """;
+        }
+
+        public void Connect() {
+            var jsonContent = new StringContent(_loginData, Encoding.UTF8, "application/json");
+            var client = new HttpClient();
+            var loginRequest = client.PostAsync(_loginUrl, jsonContent);
+
+            // The client is stored before the database type check, so SL is set even when that
+            // check throws.
+            SL = client;
+
+            if (RS.DbType.HasFlag(DbType.HANA_Reserved)) {
+                throw new NotImplementedException();
+            }
+        }
+    }
+}
