@@ -32,8 +32,11 @@ namespace Module.SBO.SL.v10 {
 
         public void Connect() {
             var jsonContent = new StringContent(_loginData, Encoding.UTF8, "application/json");
-            var client = new HttpClient();
+            // Later calls go through SL relative to the service's address.
+            var client = new HttpClient { BaseAddress = new Uri(new Uri(_loginUrl), ".") };
             var loginRequest = client.PostAsync(_loginUrl, jsonContent);
+            // Waits for the answer, so the session is open when Connect returns.
+            loginRequest.Result.EnsureSuccessStatusCode();
 
             // The client is stored before the database type check, so SL is set even when that
             // check throws.
@@ -42,6 +45,10 @@ namespace Module.SBO.SL.v10 {
             if (RS.DbType.HasFlag(DbType.HANA_Reserved)) {
                 throw new NotImplementedException();
             }
+        }
+
+        public void Disconnect() {
+            SL.PostAsync("Logout", null).Result.EnsureSuccessStatusCode();
         }
     }
 }

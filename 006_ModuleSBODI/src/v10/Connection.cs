@@ -3,7 +3,6 @@ using System.Runtime.Versioning;
 using Module.SBO.Interfaces;
 using SAPbobsCOM;
 using SAPbouiCOM;
-using Company = SAPbobsCOM.Company;
 
 namespace Module.SBO.DI.v10;
 
@@ -15,7 +14,7 @@ namespace Module.SBO.DI.v10;
 public class Connection : IDiConnection
 {
     public IApplication UI => null;
-    public Company DI { get; }
+    public ICompany DI { get; }
     public Core.DB.Interfaces.IRecordSet RS { get; }
 
     public Connection(Core.SBO.Interfaces.ILoginDetails login, Core.DB.Interfaces.IRecordSet rs)
@@ -42,10 +41,7 @@ public class Connection : IDiConnection
             DI.UseTrusted = login.UseTrusted;
         }
 
-        // Connect returns a nonzero code on failure, and the DI API error text becomes the
-        // exception message.
-        if (DI.Connect() != 0)
-            throw new COMException(DI.GetLastErrorDescription());
+        Connect();
 
         // A record set bound to this connection is created only when the caller supplies none.
         RS = rs ?? new RecordSet(this);
@@ -53,12 +49,15 @@ public class Connection : IDiConnection
 
     public void Disconnect()
     {
-        throw new NotImplementedException();
+        DI.Disconnect();
     }
 
     public void Connect()
     {
-        throw new NotImplementedException();
+        // Connect returns a nonzero code on failure, and the DI API error text becomes the
+        // exception message.
+        if (DI.Connect() != 0)
+            throw new COMException(DI.GetLastErrorDescription());
     }
 
     /// <summary>

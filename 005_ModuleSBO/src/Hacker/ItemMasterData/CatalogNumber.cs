@@ -19,13 +19,11 @@ public class CatalogNumber(IRecordSet rs)
         var scripts = Core.DB.SqlScriptsHelper.GetScripts<ICatalogNumber>(_rs) ?? throw new ArgumentException("Invalid ICatalogNumber script data");
         IScriptData script = scripts.Select(itemCode, cardCode, substitute);
 
-        // Returns true only when the select found no existing row.
+        // Inserts and returns true only when the select found no existing row.
         var notExists = !_rs.Exists(script);
         if (notExists)
-            _rs.Execute(script);
+            _rs.Execute(scripts.Insert(itemCode, cardCode, substitute));
 
-        // Runs on every call, so a missing row makes the script run twice.
-        _rs.Execute(script);
         return notExists;
     }
 }

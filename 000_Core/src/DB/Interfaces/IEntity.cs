@@ -1,0 +1,8 @@
+namespace Core.DB.Interfaces;
+
+/// <summary>
+/// An entity kept in a table.
+/// </summary>
+public interface IEntity
+{
+}

@@ -1,0 +1,7 @@
+namespace Core.Enums;
+
+[Flags]
+public enum GatewayFlags
+{
+    Parameters = 1
+}

@@ -1,0 +1,11 @@
+namespace Core.Enums;
+
+/// <summary>
+/// Level of a logged message.
+/// </summary>
+public enum LogMessage
+{
+    Information,
+    Warning,
+    Error
+}
