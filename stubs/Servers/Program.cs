@@ -1,0 +1,9 @@
+// Starts the stand-in servers on loopback; each port is a setting (environment variable).
+using Stubs;
+
+static int Port(string name, int fallback) => int.TryParse(Environment.GetEnvironmentVariable(name), out var port) ? port : fallback;
+
+var notify = new NotifyServer(Port("NOTIFY_PORT", 8090));
+await notify.StartAsync();
+Console.WriteLine($"notify: http://127.0.0.1:{notify.Port}");
+await Task.Delay(Timeout.Infinite);
