@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Net.Http.Json;
 using System.Reflection;
+using System.Text.Json;
 
 using Core.Resources;
 using Module.SBO.DataAnnotations.Schema;
@@ -45,7 +46,7 @@ namespace Module.SBO.SL.v10 {
                         continue;
 
                     var field = new { TableName = table, Name = column[2..], Description = property.Name, Type = FieldType(property.PropertyType) };
-                    _conn.SL.PostAsJsonAsync("UserFieldsMD", field).Result.EnsureSuccessStatusCode();
+                    _conn.SL.PostAsJsonAsync("UserFieldsMD", field, JsonSerializerOptions.Default).Result.EnsureSuccessStatusCode();
                 }
             }
         }

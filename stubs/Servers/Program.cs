@@ -4,6 +4,9 @@ using Stubs;
 static int Port(string name, int fallback) => int.TryParse(Environment.GetEnvironmentVariable(name), out var port) ? port : fallback;
 
 var notify = new NotifyServer(Port("NOTIFY_PORT", 8090));
+var serviceLayer = new ServiceLayerServer(Port("SL_PORT", 50000));
 await notify.StartAsync();
+await serviceLayer.StartAsync();
 Console.WriteLine($"notify: http://127.0.0.1:{notify.Port}");
+Console.WriteLine($"service layer: https://localhost:{serviceLayer.Port}/b1s/v2/");
 await Task.Delay(Timeout.Infinite);
