@@ -5,8 +5,11 @@ static int Port(string name, int fallback) => int.TryParse(Environment.GetEnviro
 
 var notify = new NotifyServer(Port("NOTIFY_PORT", 8090));
 var serviceLayer = new ServiceLayerServer(Port("SL_PORT", 50000));
+var mongo = new MongoServer(Port("MONGO_PORT", 27017));
 await notify.StartAsync();
 await serviceLayer.StartAsync();
+mongo.Start();
 Console.WriteLine($"notify: http://127.0.0.1:{notify.Port}");
+Console.WriteLine($"mongodb: mongodb://localhost:{mongo.Port}");
 Console.WriteLine($"service layer: https://localhost:{serviceLayer.Port}/b1s/v2/");
 await Task.Delay(Timeout.Infinite);
