@@ -1,11 +1,65 @@
+using System.Data;
 using Core.DB;
-using Core.DB.Enums;
+using DbType = Core.DB.Enums.DbType;
+using Microsoft.Data.SqlClient;
+using Module.DB.SqlServer;
 using Module.DB.SqlServer.Models;
+using Stubs;
 
 namespace Enterprise.Tests;
 
-public class SqlServerTests
+public sealed class SqlServerFixture : IDisposable
 {
+    public TdsServer Server { get; } = new(0);
+
+    public SqlServerFixture() => Server.Start();
+
+    public MsSqlClient Client() => new(new LoginData { Server = "localhost", Port = Server.Port, Database = "SBO", Username = "sa", Password = "pw" });
+
+    public void Dispose() => Server.Dispose();
+}
+
+public class SqlServerTests(SqlServerFixture fixture) : IClassFixture<SqlServerFixture>
+{
+    private static object?[][] Rows(DataTable table) => table.Rows.Cast<DataRow>().Select(r => r.ItemArray).ToArray();
+
+    [Fact]
+    public async Task ExecuteAndGetDataTableRunWithParameters()
+    {
+        var client = fixture.Client();
+
+        await client.Execute("CREATE TABLE Items (Id INT, Name NVARCHAR(20))");
+        Assert.Equal(1, await client.Execute("INSERT INTO Items (Id, Name) VALUES (@A, @B)", new { A = 1, B = "it's" }));
+        Assert.Equal(2, await client.Execute("INSERT INTO Items (Id, Name) VALUES (2, 'b'), (3, NULL)"));
+
+        var table = client.GetDataTable("SELECT Id, Name FROM Items WHERE Name = @X", new { X = "it's" });
+
+        Assert.Equal(["Id", "Name"], table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+        Assert.Equal([[1L, "it's"]], Rows(table));
+    }
+
+    [Fact]
+    public async Task ScriptDataReadsAPageOrAllRows()
+    {
+        var client = fixture.Client();
+        await client.Execute("CREATE TABLE Pages (Id INT)");
+        await client.Execute("INSERT INTO Pages VALUES (1), (2), (3), (4), (5)");
+
+        var page = client.GetDataTable(new ScriptData { Script = "SELECT Id FROM Pages ORDER BY Id", PageIndex = 1, PageSize = 2 });
+        var all = client.GetDataTable(new ScriptData { Script = "SELECT Id FROM Pages ORDER BY Id" });
+
+        Assert.Equal([[3L], [4L]], Rows(page));
+        Assert.Equal(5, all.Rows.Count);
+    }
+
+    [Fact]
+    public void BadStatementThrowsSqlExceptionWithServerText()
+    {
+        var error = Assert.Throws<SqlException>(() => fixture.Client().GetDataTable("SELECT * FROM Missing"));
+
+        Assert.Contains("no such table: Missing", error.Message);
+    }
+
     [Fact]
     public void LoginDataBuildsConnectionStringAndMaskedDisplay()
     {

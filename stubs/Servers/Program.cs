@@ -6,10 +6,13 @@ static int Port(string name, int fallback) => int.TryParse(Environment.GetEnviro
 var notify = new NotifyServer(Port("NOTIFY_PORT", 8090));
 var serviceLayer = new ServiceLayerServer(Port("SL_PORT", 50000));
 var mongo = new MongoServer(Port("MONGO_PORT", 27017));
+var sqlServer = new TdsServer(Port("SQL_PORT", 1433));
 await notify.StartAsync();
 await serviceLayer.StartAsync();
 mongo.Start();
+sqlServer.Start();
 Console.WriteLine($"notify: http://127.0.0.1:{notify.Port}");
 Console.WriteLine($"mongodb: mongodb://localhost:{mongo.Port}");
+Console.WriteLine($"sql server: localhost,{sqlServer.Port}");
 Console.WriteLine($"service layer: https://localhost:{serviceLayer.Port}/b1s/v2/");
 await Task.Delay(Timeout.Infinite);

@@ -2,7 +2,6 @@
 // Login opens a session (B1SESSION cookie), Logout ends it, UserFieldsMD takes posts and lists them
 // within a session only.
 using System.Collections.Concurrent;
-using System.Security.Cryptography.X509Certificates;
 using System.Text.Json.Nodes;
 
 namespace Stubs;
@@ -14,8 +13,7 @@ public sealed class ServiceLayerServer : WebStub
 
     public List<JsonObject> UserFields { get; } = [];
 
-    public ServiceLayerServer(int port) : base(port, X509Certificate2.CreateFromPemFile(
-        Path.Combine(AppContext.BaseDirectory, "localhost.crt"), Path.Combine(AppContext.BaseDirectory, "localhost.key")))
+    public ServiceLayerServer(int port) : base(port, Localhost.Certificate())
     {
         var api = App.MapGroup("/b1s/v2");
         api.MapPost("/Login", (JsonObject login, HttpResponse response) =>
