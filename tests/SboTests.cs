@@ -1,12 +1,37 @@
 using Core.Enums;
+using Module.SBO.Hacker.ItemMasterData;
 using Module.SBO.ObjectModels;
 using Column = Module.SBO.DataAnnotations.Schema.SboColumnAttribute;
 using AttributesColumn = Module.SBO.DataAnnotations.Schema.Attributes.SboColumnAttribute;
 
 namespace Enterprise.Tests;
 
-public class SboTests
+public class SboTests(SqlServerFixture fixture) : IClassFixture<SqlServerFixture>
 {
+    [Fact]
+    public async Task CatalogNumberUpsertInsertsOnlyWhenMissing()
+    {
+        var client = fixture.Client();
+        await client.Execute("CREATE TABLE OSCN (ItemCode NVARCHAR(50), CardCode NVARCHAR(15), Substitute NVARCHAR(20))");
+        var catalog = new CatalogNumber(client);
+
+        Assert.True(catalog.SetUpsert("A1", "C1", "X-1"));
+        Assert.False(catalog.SetUpsert("A1", "C1", "X-1"));
+
+        var rows = client.GetDataTable("SELECT ItemCode, CardCode, Substitute FROM OSCN").Rows.Cast<System.Data.DataRow>().Select(r => r.ItemArray);
+        Assert.Equal([["A1", "C1", "X-1"]], rows);
+    }
+
+    [Fact]
+    public void CatalogNumberUpsertRefusesRecordSetWithoutScripts()
+    {
+        var connection = new Module.SBO.DI.v10.Connection(new Module.SBO.DI.v10.Models.LoginData { CompanyDb = "DEMO", UserName = "manager" }, null!);
+
+        var error = Assert.Throws<ArgumentException>(() => new CatalogNumber(connection.RS).SetUpsert("A1", "C1", "X-1"));
+
+        Assert.Equal("Invalid ICatalogNumber script data", error.Message);
+    }
+
     [Fact]
     public void ExternalDocumentDataRemarkIsReadBackByLoad()
     {
