@@ -15,4 +15,4 @@ Console.WriteLine($"notify: http://127.0.0.1:{notify.Port}");
 Console.WriteLine($"mongodb: mongodb://localhost:{mongo.Port}");
 Console.WriteLine($"sql server: localhost,{sqlServer.Port}");
 Console.WriteLine($"service layer: https://localhost:{serviceLayer.Port}/b1s/v2/");
-await Task.Delay(Timeout.Infinite);
+await notify.WaitForShutdownAsync();

@@ -30,5 +30,10 @@ public abstract class WebStub : IAsyncDisposable
 
     public Task StartAsync() => App.StartAsync();
 
+    /// <summary>
+    /// Returns when the process is asked to stop (Ctrl+C or SIGTERM).
+    /// </summary>
+    public Task WaitForShutdownAsync() => App.WaitForShutdownAsync();
+
     public ValueTask DisposeAsync() => App.DisposeAsync();
 }
