@@ -1,64 +1,36 @@
 // Stand-in for a MongoDB server: the wire protocol on loopback, documents kept in memory. It answers the
 // handshake (OP_QUERY and OP_MSG), insert, find (equality on dotted fields and $ne), update with $set, and
 // the commands the driver sends around them.
-using System.Net;
 using System.Net.Sockets;
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization;
 
 namespace Stubs;
 
-public sealed class MongoServer(int port) : IDisposable
+public sealed class MongoServer(int port) : TcpStub(port)
 {
     private const int OpReply = 1, OpQuery = 2004, OpMsg = 2013;
-    private readonly TcpListener _listener = new(IPAddress.Loopback, port);
     private readonly Dictionary<string, List<BsonDocument>> _collections = [];
     private int _requests;
 
-    public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
-
-    public void Start()
+    protected override async Task ServeAsync(NetworkStream stream)
     {
-        _listener.Start();
-        _ = AcceptAsync();
-    }
-
-    public void Dispose() => _listener.Stop();
-
-    private async Task AcceptAsync()
-    {
+        var header = new byte[16];
         while (true)
         {
-            TcpClient client;
-            try { client = await _listener.AcceptTcpClientAsync(); }
-            catch (Exception e) when (e is SocketException or ObjectDisposedException) { return; }
-            _ = ServeAsync(client);
+            await stream.ReadExactlyAsync(header);
+            var body = new byte[BitConverter.ToInt32(header, 0) - 16];
+            await stream.ReadExactlyAsync(body);
+            var query = BitConverter.ToInt32(header, 12) == OpQuery;
+            var (flags, command) = query ? (0, ReadQuery(body)) : ReadMsg(body);
+            var reply = Run(command).ToBson();
+            if ((flags & 2) != 0) // moreToCome: the client waits for no answer
+                continue;
+            var answer = query
+                ? Frame(OpReply, header, [.. new byte[4], .. BitConverter.GetBytes(0L), .. new byte[4], .. BitConverter.GetBytes(1), .. reply])
+                : Frame(OpMsg, header, [.. new byte[4], 0, .. reply]);
+            await stream.WriteAsync(answer);
         }
-    }
-
-    private async Task ServeAsync(TcpClient client)
-    {
-        using var _ = client;
-        var stream = client.GetStream();
-        var header = new byte[16];
-        try
-        {
-            while (true)
-            {
-                await stream.ReadExactlyAsync(header);
-                var body = new byte[BitConverter.ToInt32(header, 0) - 16];
-                await stream.ReadExactlyAsync(body);
-                var (flags, command) = BitConverter.ToInt32(header, 12) == OpQuery ? (0, ReadQuery(body)) : ReadMsg(body);
-                var reply = Run(command).ToBson();
-                if ((flags & 2) != 0) // moreToCome: the client waits for no answer
-                    continue;
-                var answer = BitConverter.ToInt32(header, 12) == OpQuery
-                    ? Frame(OpReply, header, [.. new byte[4], .. BitConverter.GetBytes(0L), .. new byte[4], .. BitConverter.GetBytes(1), .. reply])
-                    : Frame(OpMsg, header, [.. new byte[4], 0, .. reply]);
-                await stream.WriteAsync(answer);
-            }
-        }
-        catch (Exception e) when (e is IOException or EndOfStreamException) { }
     }
 
     /// <summary>

@@ -3,7 +3,6 @@
 // localhost certificate. Two T-SQL forms get a rewrite for SQLite (DECLARE @v INT = n; and
 // OFFSET … ROWS FETCH NEXT … ROWS ONLY); result sets, affected-row counts and errors go back to the client.
 using System.Buffers.Binary;
-using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
 using System.Security.Authentication;
@@ -13,69 +12,48 @@ using Microsoft.Data.Sqlite;
 
 namespace Stubs;
 
-public sealed class TdsServer(int port) : IDisposable
+public sealed class TdsServer(int port) : TcpStub(port)
 {
     private const byte Batch = 0x01, Reply = 0x04, Login = 0x10, Prelogin = 0x12;
     private const int PacketSize = 4096;
     private static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34];
-    private readonly TcpListener _listener = new(IPAddress.Loopback, port);
     private readonly SqliteConnection _database = new("Data Source=:memory:");
 
-    public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
-
-    public void Start()
+    public override void Start()
     {
         _database.Open();
-        _listener.Start();
-        _ = AcceptAsync();
+        base.Start();
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
-        _listener.Stop();
+        base.Dispose();
         _database.Dispose();
     }
 
-    private async Task AcceptAsync()
+    protected override async Task ServeAsync(NetworkStream network)
     {
+        var (_, prelogin) = await ReadMessageAsync(network);
+        await WriteMessageAsync(network, PreloginReply(prelogin));
+
+        var wrapper = new PreloginStream(network);
+        await using var tls = new SslStream(wrapper);
+        await tls.AuthenticateAsServerAsync(new SslServerAuthenticationOptions
+        {
+            ServerCertificate = Localhost.Certificate(), EnabledSslProtocols = SslProtocols.Tls12
+        });
+        wrapper.Wrapping = false;
+
         while (true)
         {
-            TcpClient client;
-            try { client = await _listener.AcceptTcpClientAsync(); }
-            catch (Exception e) when (e is SocketException or ObjectDisposedException) { return; }
-            _ = ServeAsync(client);
-        }
-    }
-
-    private async Task ServeAsync(TcpClient client)
-    {
-        using var _ = client;
-        try
-        {
-            var network = client.GetStream();
-            var (_, prelogin) = await ReadMessageAsync(network);
-            await WriteMessageAsync(network, PreloginReply(prelogin));
-
-            var wrapper = new PreloginStream(network);
-            await using var tls = new SslStream(wrapper);
-            await tls.AuthenticateAsServerAsync(new SslServerAuthenticationOptions
+            var (type, message) = await ReadMessageAsync(tls);
+            await WriteMessageAsync(tls, type switch
             {
-                ServerCertificate = Localhost.Certificate(), EnabledSslProtocols = SslProtocols.Tls12
+                Login => LoginReply(message),
+                Batch => Run(Encoding.Unicode.GetString(message, BitConverter.ToInt32(message), message.Length - BitConverter.ToInt32(message))),
+                _ => Failure($"message type {type} is not supported")
             });
-            wrapper.Wrapping = false;
-
-            while (true)
-            {
-                var (type, message) = await ReadMessageAsync(tls);
-                await WriteMessageAsync(tls, type switch
-                {
-                    Login => LoginReply(message),
-                    Batch => Run(Encoding.Unicode.GetString(message, BitConverter.ToInt32(message), message.Length - BitConverter.ToInt32(message))),
-                    _ => Failure($"message type {type} is not supported")
-                });
-            }
         }
-        catch (Exception e) when (e is IOException or EndOfStreamException or AuthenticationException) { }
     }
 
     private static async Task<(byte, byte[])> ReadPacketAsync(Stream stream)
