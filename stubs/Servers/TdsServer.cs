@@ -6,6 +6,7 @@ using System.Buffers.Binary;
 using System.Net.Security;
 using System.Net.Sockets;
 using System.Security.Authentication;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
@@ -18,6 +19,7 @@ public sealed class TdsServer(int port) : TcpStub(port)
     private const int PacketSize = 4096;
     private static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34];
     private readonly SqliteConnection _database = new("Data Source=:memory:");
+    private readonly X509Certificate2 _certificate = Localhost.Certificate();
 
     public override void Start()
     {
@@ -40,7 +42,7 @@ public sealed class TdsServer(int port) : TcpStub(port)
         await using var tls = new SslStream(wrapper);
         await tls.AuthenticateAsServerAsync(new SslServerAuthenticationOptions
         {
-            ServerCertificate = Localhost.Certificate(), EnabledSslProtocols = SslProtocols.Tls12
+            ServerCertificate = _certificate, EnabledSslProtocols = SslProtocols.Tls12
         });
         wrapper.Wrapping = false;
 
