@@ -76,11 +76,12 @@ public class DiTests
         var file = Path.Combine(Path.GetTempPath(), $"alert-{Guid.NewGuid()}.txt");
         File.WriteAllText(file, "report");
 
-        var code = AlertHelper.SboAlert(ref conn, Alert(), file);
+        var alert = Alert();
+        var code = AlertHelper.SboAlert(ref conn, alert, file);
 
         var message = Assert.Single(company.SentMessages);
         var attachment = Assert.Single(company.Attachments);
-        Assert.Equal(1, code);
+        Assert.Equal((1, typeof(SboAlert)), (code, alert.ObjectTypeModel));
         Assert.Equal(("Stock", "Low stock", BoMsgPriorities.pr_High, attachment.AbsoluteEntry), (message.Subject, message.Text, message.Priority, message.Attachment));
         Assert.Equal((Path.GetDirectoryName(file), Path.GetFileNameWithoutExtension(file), "txt", BoYesNoEnum.tYES),
             (attachment.Lines.SourcePath, attachment.Lines.FileName, attachment.Lines.FileExtension, attachment.Lines.Override));

@@ -35,14 +35,14 @@ public class SboTests(SqlServerFixture fixture) : IClassFixture<SqlServerFixture
     [Fact]
     public void ExternalDocumentDataRemarkIsReadBackByLoad()
     {
-        var data = new DocumentReferenceExternalDocumentData { Gateway = Gateway.DiApi, Comments = "note: paid", InternalReference = 7, Sid = 0 };
+        var data = new DocumentReferenceExternalDocumentData { Gateway = Gateway.DiApi, Comments = "note: paid", InternalReference = 7, Sid = 5 };
         var text = data.Remarks();
-        Assert.Matches(@"^DiApi: note: paid \[R:007\|G:0002\|D:\d{14}\|H:0{31}\]$", text);
+        Assert.Matches(@"^DiApi: note: paid \[R:007\|G:0005\|D:\d{14}\|H:0{31}\]$", text);
 
         var loaded = new DocumentReferenceExternalDocumentData { Gateway = Gateway.Integration, Comments = "", InternalReference = 0, Sid = 0 };
         loaded.Load(text);
 
-        Assert.Equal((Gateway.DiApi, "note: paid", 7, 2, data.Hash), (loaded.Gateway, loaded.Comments, loaded.InternalReference, loaded.Sid, loaded.Hash));
+        Assert.Equal((Gateway.DiApi, "note: paid", 7, 5, data.Hash), (loaded.Gateway, loaded.Comments, loaded.InternalReference, loaded.Sid, loaded.Hash));
         Assert.Equal(data.DateRemark.ToString("yyyyMMddHHmmss"), loaded.DateRemark.ToString("yyyyMMddHHmmss"));
         Assert.Throws<ArgumentException>(() => loaded.Load("DiApi: note [R:7|G:2]"));
     }

@@ -17,10 +17,10 @@ namespace Module.SBO.ObjectModels
     public required int Sid { get; set; } = 0;
     /// <summary>
     /// Builds the tagged remark that Load reads back. R is padded to at least three digits (7 gives
-    /// "007") and G is the numeric gateway value padded to four. D keeps only whole seconds, so
+    /// "007") and G is the Sid padded to four. D keeps only whole seconds, so
     /// sub-second precision is lost when the text is parsed again.
     /// </summary>
-    public string Remarks() => $"{Gateway.ToString()}: {Comments} [R:{InternalReference:000}|G:{(int)Gateway:0000}|D:{DateRemark:yyyyMMddHHmmss}|H:{Hash}]";
+    public string Remarks() => $"{Gateway.ToString()}: {Comments} [R:{InternalReference:000}|G:{Sid:0000}|D:{DateRemark:yyyyMMddHHmmss}|H:{Hash}]";
     public DateTime DateRemark { get; private set; } = DateTime.Now;
     public string Hash { get; private set; } = "0000000000000000000000000000000";
     /// <summary>

@@ -5,10 +5,7 @@ namespace Module.SBO.ObjectModels;
 public class SboAlert : Interfaces.IObjectBaseModel
 {
     public int ObjectModel => ServiceType;
-    /// <summary>
-    /// ObjectTypeModel reports ExtDocumentReferenced, not SboAlert.
-    /// </summary>
-    public Type ObjectTypeModel => typeof(ExtDocumentReferenced);
+    public Type ObjectTypeModel => typeof(SboAlert);
 
     /// <summary>
     /// ObjectModel returns this fixed service type, 81, for every alert.
