@@ -31,8 +31,8 @@ public class HanaRecordSet : Core.DB.RecordSet
 
 public class ServiceLayerTests(ServiceLayerFixture fixture) : IClassFixture<ServiceLayerFixture>
 {
-    private Connection Connection(Core.DB.Interfaces.IRecordSet rs) =>
-        new(new LoginData { Server = $"localhost:{fixture.Server.Port}", CompanyDb = "DEMO", UserName = "manager", Password = "pw" }, rs);
+    private Connection Connection(Core.DB.Interfaces.IRecordSet rs, string companyDb = "DEMO") =>
+        new(new LoginData { Server = $"localhost:{fixture.Server.Port}", CompanyDb = companyDb, UserName = "manager", Password = "p\"w\\" }, rs);
 
     [Fact]
     public void RegisterPostsOneUserFieldPerColumnWithinTheSession()
@@ -61,6 +61,15 @@ public class ServiceLayerTests(ServiceLayerFixture fixture) : IClassFixture<Serv
         Assert.Throws<NotSupportedException>(fields.Add<NoTable>);
         fields.Add<ItemFields>();
         Assert.Throws<ArgumentException>(fields.Add<ItemFields>);
+    }
+
+    [Fact]
+    public void RefusedLoginFailsConnect()
+    {
+        var connection = Connection(new HanaRecordSet(), companyDb: "");
+
+        Assert.Throws<HttpRequestException>(connection.Connect);
+        Assert.Null(connection.SL);
     }
 
     [Fact]

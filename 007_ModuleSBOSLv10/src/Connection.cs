@@ -1,5 +1,6 @@
 using System.Net.Http;
 using System.Text;
+using System.Text.Json;
 
 using Core.DB.Enums;
 using Core.DB.Interfaces;
@@ -20,12 +21,12 @@ namespace Module.SBO.SL.v10 {
             // The login address is the service layer's Login endpoint on the configured server,
             // always over HTTPS.
             _loginUrl = $"https://{login.Server}/b1s/v2/Login";
-            // Credentials are inserted into the JSON text as they are, without escaping.
+            // Credentials are written as JSON strings, so quotes and backslashes stay inside their values.
             _loginData = $$"""
             {
-                "CompanyDB": "{{login.CompanyDb}}",
-                "UserName": "{{login.UserName}}",
-                "Password": "{{login.Password}}"
+                "CompanyDB": {{JsonSerializer.Serialize(login.CompanyDb)}},
+                "UserName": {{JsonSerializer.Serialize(login.UserName)}},
+                "Password": {{JsonSerializer.Serialize(login.Password)}}
              }
             """;
         }
@@ -39,7 +40,8 @@ namespace Module.SBO.SL.v10 {
             loginRequest.Result.EnsureSuccessStatusCode();
 
             // The client is stored before the database type check, so SL is set even when that
-            // check throws.
+            // check throws; a client from an earlier Connect is released.
+            SL?.Dispose();
             SL = client;
 
             if (RS.DbType.HasFlag(DbType.HANA_Reserved)) {

@@ -1,6 +1,6 @@
 // Stand-in for the Service Layer: HTTPS on loopback with the localhost certificate kept beside this file.
-// Login opens a session (B1SESSION cookie), Logout ends it, UserFieldsMD takes posts and lists them
-// within a session only.
+// Login opens a session (B1SESSION cookie) for a company database and user name, Logout ends it,
+// UserFieldsMD takes posts and lists them within a session only.
 using System.Collections.Concurrent;
 using System.Text.Json.Nodes;
 
@@ -18,6 +18,8 @@ public sealed class ServiceLayerServer : WebStub
         var api = App.MapGroup("/b1s/v2");
         api.MapPost("/Login", (JsonObject login, HttpResponse response) =>
         {
+            if (string.IsNullOrEmpty(login["CompanyDB"]?.ToString()) || string.IsNullOrEmpty(login["UserName"]?.ToString()))
+                return Results.Unauthorized();
             var session = Guid.NewGuid().ToString();
             _sessions[session] = login["UserName"]?.ToString() ?? string.Empty;
             response.Cookies.Append(Cookie, session, new CookieOptions { Path = "/b1s/v2", HttpOnly = true, Secure = true });
