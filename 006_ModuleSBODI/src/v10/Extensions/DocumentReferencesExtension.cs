@@ -32,7 +32,7 @@ public static class DocumentReferencesExtension
                     break;
 
                 dt = @this.IssueDate.Date;
-                if (dt != date || !@this.Remark.Equals(remarks, StringComparison.InvariantCultureIgnoreCase))
+                if (dt != date.Value.Date || !@this.Remark.Equals(remarks, StringComparison.InvariantCultureIgnoreCase))
                     continue;
             }
             catch (Exception)
