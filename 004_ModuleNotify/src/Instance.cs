@@ -15,15 +15,15 @@ public class Instance
 
     private async Task<HttpStatusCode> Message(string title, string priority, string[] tags, string message)
     {
-        var client = new HttpClient();
-        var request = new HttpRequestMessage(HttpMethod.Post, _url);
+        using var client = new HttpClient();
+        using var request = new HttpRequestMessage(HttpMethod.Post, _url);
         request.Headers.Add("Title", title);
         request.Headers.Add("Priority", priority.ToLower());
         // An empty tags array sends an empty Tags header.
         request.Headers.Add("Tags", string.Join(",", tags));
         request.Content =
-            new StringContent("Remote access to demo-laptop.example detected. Act right away.", Encoding.UTF8);
-        var resp = await client.SendAsync(request);
+            new StringContent(message, Encoding.UTF8);
+        using var resp = await client.SendAsync(request);
         // Non-success status codes do not throw here; callers must inspect the returned value.
         return resp.StatusCode;
     }

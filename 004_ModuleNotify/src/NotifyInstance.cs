@@ -33,15 +33,15 @@ public class NotifyInstance : INotifyInstance
     [Obsolete("Use priority as an Enum instead", true)]
     public async Task<HttpStatusCode> Message(String title, String priority, String[] tags, String message)
     {
-        var client = new HttpClient();
+        using var client = new HttpClient();
         
-        var request = new HttpRequestMessage(HttpMethod.Post, _url);
+        using var request = new HttpRequestMessage(HttpMethod.Post, _url);
         request.Headers.Add("Title", title);
         request.Headers.Add("Priority", priority.ToLower());
         request.Headers.Add("Tags", String.Join(",", DefaultTags.Concat(tags)));
         request.Content = new StringContent(message, Encoding.UTF8);
         
-        var response = await client.SendAsync(request);
+        using var response = await client.SendAsync(request);
         return response.StatusCode;
     }
 
@@ -94,9 +94,9 @@ public class NotifyInstance : INotifyInstance
             _lastMessageSent = DateTime.Now;
             _lastMessageSentString = message;
             
-            var client = new HttpClient();
+            using var client = new HttpClient();
             
-            var request = new HttpRequestMessage(HttpMethod.Post, _url);
+            using var request = new HttpRequestMessage(HttpMethod.Post, _url);
             // With server 3 and task 12 the title reads "<S3:T12> Disk full".
             request.Headers.Add("Title", $"<S{_serverId}:T{task}> {title}");
             // The enum's numeric value is sent, not its name.
@@ -109,7 +109,7 @@ public class NotifyInstance : INotifyInstance
                 Encoding.UTF8
             );
         
-            var response = await client.SendAsync(request);
+            using var response = await client.SendAsync(request);
             return response.StatusCode;
         }
         catch (Exception)
