@@ -68,7 +68,7 @@ public class SqlServerTests(SqlServerFixture fixture) : IClassFixture<SqlServerF
         Assert.Equal("integrated_security@SBO.sql:1433", integrated.ToString());
 
         var user = new LoginData { Server = "sql", Port = 1500, Database = "SBO", Username = "sa", Password = "secret" };
-        Assert.Equal("Server=sql,1500;Database=SBO;User Id=sa;Password=secret;TrustServerCertificate=True", user.GetStringConnection());
+        Assert.Equal("Data Source=sql,1500;Initial Catalog=SBO;User ID=sa;Password=secret;Trust Server Certificate=True", user.GetStringConnection());
         Assert.Equal("sa:s******@SBO.sql:1500", user.ToString());
     }
 

@@ -1,6 +1,7 @@
 namespace Module.DB.SqlServer.Models;
 
 using Core.DB.Interfaces;
+using Microsoft.Data.SqlClient;
 using System.ComponentModel.DataAnnotations;
 
 public class LoginData : ILoginData
@@ -19,7 +20,7 @@ public class LoginData : ILoginData
     {
         return UseIntegratedSecurity
             ? $"Server={Server},{Port};Database={Database};Integrated Security=True;TrustServerCertificate=True;"
-            : $"Server={Server},{Port};Database={Database};User Id={Username};Password={Password};TrustServerCertificate=True";
+            : new SqlConnectionStringBuilder { DataSource = $"{Server},{Port}", InitialCatalog = Database, UserID = Username ?? string.Empty, Password = Password ?? string.Empty, TrustServerCertificate = true }.ConnectionString;
     }
 
     public override string ToString()
