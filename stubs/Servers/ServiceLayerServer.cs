@@ -18,10 +18,11 @@ public sealed class ServiceLayerServer : WebStub
         var api = App.MapGroup("/b1s/v2");
         api.MapPost("/Login", (JsonObject login, HttpResponse response) =>
         {
-            if (string.IsNullOrEmpty(login["CompanyDB"]?.ToString()) || string.IsNullOrEmpty(login["UserName"]?.ToString()))
+            var user = login["UserName"]?.ToString();
+            if (string.IsNullOrEmpty(login["CompanyDB"]?.ToString()) || string.IsNullOrEmpty(user))
                 return Results.Unauthorized();
             var session = Guid.NewGuid().ToString();
-            _sessions[session] = login["UserName"]?.ToString() ?? string.Empty;
+            _sessions[session] = user;
             response.Cookies.Append(Cookie, session, new CookieOptions { Path = "/b1s/v2", HttpOnly = true, Secure = true });
             return Results.Ok(new { SessionId = session });
         });
