@@ -59,8 +59,7 @@ public class MsSqlClient : RecordSet
         query = FixQuery(query, parameters);
         try
         {
-            var command = new SqlCommand(query, _conn);
-            await using var command1 = command;
+            await using var command = new SqlCommand(query, _conn);
             await _conn.OpenAsync();
             var affectedRows = await command.ExecuteNonQueryAsync();
             return affectedRows;
