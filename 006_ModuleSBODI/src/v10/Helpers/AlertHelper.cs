@@ -1,4 +1,3 @@
-using Module.SBO.DI.v10.Helpers;
 using Module.SBO.ObjectModels;
 using SAPbobsCOM;
 
@@ -29,9 +28,9 @@ public class AlertHelper
         oMessage.Text = alert.Text;
         // The message is always sent as user 1.
         oMessage.User = 1;
-        // The priority value is cast straight through int, so the alert priority enum must hold
-        // the same numbers as BoMsgPriorities.
-        oMessage.Priority = (BoMsgPriorities)(int)alert.Priority;
+        // The priority number is cast straight to BoMsgPriorities, so the alert must use the
+        // same numbers.
+        oMessage.Priority = (BoMsgPriorities)alert.Priority;
             
         if(attachmentEntry.HasValue)
             oMessage.Attachment = attachmentEntry.Value;
@@ -59,7 +58,7 @@ public class AlertHelper
                 columnNew.Link = column.Link ? BoYesNoEnum.tYES : BoYesNoEnum.tNO;
                 foreach (SboAlertLine line in column.Lines)
                 {
-                    MessageDataLine lineNew = (MessageDataLine)columnNew.MessageDataLines.Add();
+                    MessageDataLine lineNew = columnNew.MessageDataLines.Add();
                     lineNew.Value = line.Value;
                     lineNew.Object = line.Object;
                     lineNew.ObjectKey = line.ObjectKey;
