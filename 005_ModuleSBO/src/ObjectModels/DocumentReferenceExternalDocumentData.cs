@@ -30,8 +30,8 @@ namespace Module.SBO.ObjectModels
     public void AddFile(string file) { 
       if (File.Exists(file))
       {
-        var _FileInfo = new FileInfo(file);
-        DateRemark = _FileInfo.CreationTime;
+        var fileInfo = new FileInfo(file);
+        DateRemark = fileInfo.CreationTime;
         Hash = Core.Security.Hash.Md5(new FileInfo(file));
       }
       else
@@ -42,27 +42,27 @@ namespace Module.SBO.ObjectModels
       // Lazy groups let the comment contain ": ". The pattern is anchored at both ends, so
       // trailing text fails the match.
       string pattern = @"^(.*?): (.*?) \[R:(\d+)\|G:(\d+)\|D:(\d+)\|H:(.*?)\]$";
-      var _match = Regex.Match(input, pattern);
+      var match = Regex.Match(input, pattern);
 
-      if (!_match.Success)
+      if (!match.Success)
       {
         throw new ArgumentException("Input string format inválido.");
       }
 
-      string _gateway = _match.Groups[1].Value;
-      string _comments = _match.Groups[2].Value;
-      string _internalReference = _match.Groups[3].Value;
-      string _sid = _match.Groups[4].Value;
-      string _dateRemark = _match.Groups[5].Value;
-      string _hash = _match.Groups[6].Value;
+      string gateway = match.Groups[1].Value;
+      string comments = match.Groups[2].Value;
+      string internalReference = match.Groups[3].Value;
+      string sid = match.Groups[4].Value;
+      string dateRemark = match.Groups[5].Value;
+      string hash = match.Groups[6].Value;
 
       // The gateway is taken from the leading name, not from G. An unknown name throws.
-      Gateway = (Gateway)Enum.Parse(typeof(Gateway), _gateway);
-      Comments = _comments;
-      InternalReference = int.Parse(_internalReference);
-      Sid = int.Parse(_sid);
-      DateRemark = DateTime.ParseExact(_dateRemark, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
-      Hash = _hash;
+      Gateway = (Gateway)Enum.Parse(typeof(Gateway), gateway);
+      Comments = comments;
+      InternalReference = int.Parse(internalReference);
+      Sid = int.Parse(sid);
+      DateRemark = DateTime.ParseExact(dateRemark, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
+      Hash = hash;
     }
   }
 }

@@ -79,7 +79,7 @@ public class ExtDocumentReferenced : IDocumentReferenced, Interfaces.IObjectBase
         // Parsed but never assigned; the gateway is taken from the name in group 1.
         var sid = match.Groups[4].Value; // 'Gateway' no formato numérico
         var dateRemark = match.Groups[5].Value; // Formato yyyyMMddHHmmss
-        var extDocNumber = match.Groups[6].Value;
+        var hash = match.Groups[6].Value;
 
         // Enum.Parse and int.Parse throw on values the regex accepts but the type rejects, such as
         // an unknown gateway name or a reference too large for int.
@@ -88,6 +88,6 @@ public class ExtDocumentReferenced : IDocumentReferenced, Interfaces.IObjectBase
         InternalReference = int.Parse(internalReference);
         DateRemark = DateTime.ParseExact(dateRemark, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
         // The sixth group is the H: block, so it restores Hash; ExtDocNumber is left unchanged.
-        Hash = extDocNumber;
+        Hash = hash;
     }
 }
