@@ -20,7 +20,7 @@ public class Connection : IDiConnection
     public Connection(Core.SBO.Interfaces.ILoginDetails login, Core.DB.Interfaces.IRecordSet rs)
     {
         // DI API Connection
-        var company = new CompanyClass
+        DI = new CompanyClass
         {
             DbServerType = (BoDataServerTypes)login.BoDataServerTypeEx,
             SLDServer = login.SldServer,
@@ -31,7 +31,6 @@ public class Connection : IDiConnection
             language = BoSuppLangs.ln_English_Gb
         };
 
-        DI = company;
         // Database credentials are applied only when a database user is given; otherwise the
         // company defaults stay in effect.
         if (!string.IsNullOrEmpty(login.DbUser))
